@@ -236,6 +236,329 @@ namespace BrireVex.VALNENEX {
         
         Special,
     }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public abstract partial class EntityBase {
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class BaseRequest {
+        public string UserKey;
+        public string Token;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class BaseResponse {
+        public EnumAck Ack;
+        public string Message;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class Product : EntityBase {
+        public string Sku;
+        public string Name;
+        public decimal Weight;
+        public ProductFlag Flag;
+        public int Quantity;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class BaseAddress : EntityBase {
+        public string Contact;
+        public string Street;
+        public string City;
+        public string PostCode;
+        public string Country;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class Package : EntityBase {
+        public string PackageId;
+        public BaseAddress ShipToAddress;
+        public Product[] Products;
+        public OutStoreShipping Shipping;
+        public string TrackingNumber;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class ProductAddModelRequest : BaseRequest {
+        public Product Product;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class ProductAddModelResponse : BaseResponse {
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class ProductGetModelRequest : BaseRequest {
+        public string Sku;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class ProductGetModelResponse : BaseResponse {
+        public Product Product;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class ProductGetStockRequest : BaseRequest {
+        public string Sku;
+        public EnumWarehouse Warehouse;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class ProductGetStockResponse : BaseResponse {
+        public int Quantity;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class ProductGetStorageNoRequest : BaseRequest {
+        public string Sku;
+        public EnumWarehouse Warehouse;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class ProductGetStorageNoResponse : BaseResponse {
+        public string StorageNo;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class InStoreAddOrderRequest : BaseRequest {
+        public EnumWarehouse Warehouse;
+        public LogisticsShippingMethod ShippingMethod;
+        public Product[] Products;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class InStoreAddOrderResponse : BaseResponse {
+        public string OrderNo;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class InStoreCompleteOrderRequest : BaseRequest {
+        public string OrderNo;
+        public EnumActionType ActionType;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class InStoreCompleteOrderResponse : BaseResponse {
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class InStoreGetOrderRequest : BaseRequest {
+        public string OrderNo;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class InStoreGetOrderResponse : BaseResponse {
+        public EnumWarehouse Warehouse;
+        public LogisticsShippingMethod ShippingMethod;
+        public OrderInState State;
+        public Product[] Products;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class OutStoreAddOrderRequest : BaseRequest {
+        public EnumWarehouse Warehouse;
+        public Package[] Packages;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class OutStoreAddOrderResponse : BaseResponse {
+        public string OrderNo;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class OutStoreCompleteOrderRequest : BaseRequest {
+        public string OrderNo;
+        public EnumActionType ActionType;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class OutStoreCompleteOrderResponse : BaseResponse {
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class OutStoreGetOrderRequest : BaseRequest {
+        public string OrderNo;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class OutStoreGetOrderResponse : BaseResponse {
+        public EnumWarehouse Warehouse;
+        public OrderOutState State;
+        public Package[] Packages;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class OutStoreGetPackageRequest : BaseRequest {
+        public string PackageId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class OutStoreGetPackageResponse : BaseResponse {
+        public Package Package;
+        public OrderOutState State;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class M2CAddOrderRequest : BaseRequest {
+        public Package[] Packages;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class M2CAddOrderResponse : BaseResponse {
+        public string OrderNo;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class M2CCompleteOrderRequest : BaseRequest {
+        public string OrderNo;
+        public EnumActionType ActionType;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class M2CCompleteOrderResponse : BaseResponse {
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class M2CGetOrderRequest : BaseRequest {
+        public string OrderNo;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class M2CGetOrderResponse : BaseResponse {
+        public OrderOutState State;
+        public Package[] Packages;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class M2CGetPackageRequest : BaseRequest {
+        public string PackageId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class M2CGetPackageResponse : BaseResponse {
+        public Package Package;
+        public OrderOutState State;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class M2CGetShareStockRequest : BaseRequest {
+        public string Sku;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class M2CGetShareStockResponse : BaseResponse {
+        public int Quantity;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class GetTrackingRequest : BaseRequest {
+        public OrderType OrderType;
+        public string PackageId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class GetTrackingResponse : BaseResponse {
+        public string TrackingNumber;
+        public string State;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class VerifyUserRequest : BaseRequest {
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class VerifyUserResponse : BaseResponse {
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class ExpressAddOrderRequest : BaseRequest {
+        public EnumLocation Location;
+        public ExpressType ExpressType;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class ExpressAddOrderResponse : BaseResponse {
+        public string OrderNo;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class ExpressAddPackageRequest : BaseRequest {
+        public string OrderNo;
+        public Package Package;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class ExpressAddPackageResponse : BaseResponse {
+        public string PackageId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class ExpressCompleteOrderRequest : BaseRequest {
+        public string OrderNo;
+        public EnumActionType ActionType;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class ExpressCompleteOrderResponse : BaseResponse {
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class ExpressGetPackageRequest : BaseRequest {
+        public string PackageId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class ExpressGetPackageResponse : BaseResponse {
+        public Package Package;
+        public OrderExpressState State;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class ExpressSendPackageRequest : BaseRequest {
+        public EnumLocation Location;
+        public ExpressType ExpressType;
+        public Package Package;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class ExpressSendPackageResponse : BaseResponse {
+        public string PackageId;
+        public string TrackingNumber;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class ExpressAddEUBPackageRequest : BaseRequest {
+        public EnumLocation Location;
+        public Package Package;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class ExpressAddEUBPackageResponse : BaseResponse {
+        public string PackageId;
+        public string TrackingNumber;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class ExpressGetEUBPackageRequest : BaseRequest {
+        public string PackageId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class ExpressGetEUBPackageResponse : BaseResponse {
+        public Package Package;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class ExpressGetEUBPackageStatusRequest : BaseRequest {
+        public string PackageId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quaberix.com/")]
+    public partial class ExpressGetEUBPackageStatusResponse : BaseResponse {
+        public OrderExpressState State;
+    }
 }
 namespace BrireVex.VALNENEX {
     
@@ -503,6 +826,117 @@ namespace BrireVex.VALNENEX {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.OperationContractAttribute(Action="http://www.quaberix.com/ExpressGetEUBPackageStatus", ReplyAction="*")]
         BrireVex.VALNENEX.ExpressGetEUBPackageStatusResponse ExpressGetEUBPackageStatus(BrireVex.VALNENEX.ExpressGetEUBPackageStatusRequest request);
+    }
+    
+    public partial class CK1SoapClient : System.ServiceModel.ClientBase<CK1Soap>, CK1Soap {
+        
+        public CK1SoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public ProductAddModelResponse ProductAddModel(ProductAddModelRequest request) {
+            return base.Channel.ProductAddModel(request);
+        }
+        
+        public ProductGetModelResponse ProductGetModel(ProductGetModelRequest request) {
+            return base.Channel.ProductGetModel(request);
+        }
+        
+        public ProductGetStockResponse ProductGetStock(ProductGetStockRequest request) {
+            return base.Channel.ProductGetStock(request);
+        }
+        
+        public ProductGetStorageNoResponse ProductGetStorageNo(ProductGetStorageNoRequest request) {
+            return base.Channel.ProductGetStorageNo(request);
+        }
+        
+        public InStoreAddOrderResponse InStoreAddOrder(InStoreAddOrderRequest request) {
+            return base.Channel.InStoreAddOrder(request);
+        }
+        
+        public InStoreCompleteOrderResponse InStoreCompleteOrder(InStoreCompleteOrderRequest request) {
+            return base.Channel.InStoreCompleteOrder(request);
+        }
+        
+        public InStoreGetOrderResponse InStoreGetOrder(InStoreGetOrderRequest request) {
+            return base.Channel.InStoreGetOrder(request);
+        }
+        
+        public M2CAddOrderResponse M2CAddOrder(M2CAddOrderRequest request) {
+            return base.Channel.M2CAddOrder(request);
+        }
+        
+        public M2CCompleteOrderResponse M2CCompleteOrder(M2CCompleteOrderRequest request) {
+            return base.Channel.M2CCompleteOrder(request);
+        }
+        
+        public M2CGetOrderResponse M2CGetOrder(M2CGetOrderRequest request) {
+            return base.Channel.M2CGetOrder(request);
+        }
+        
+        public M2CGetPackageResponse M2CGetPackage(M2CGetPackageRequest request) {
+            return base.Channel.M2CGetPackage(request);
+        }
+        
+        public M2CGetShareStockResponse M2CGetShareStock(M2CGetShareStockRequest request) {
+            return base.Channel.M2CGetShareStock(request);
+        }
+        
+        public OutStoreAddOrderResponse OutStoreAddOrder(OutStoreAddOrderRequest request) {
+            return base.Channel.OutStoreAddOrder(request);
+        }
+        
+        public OutStoreCompleteOrderResponse OutStoreCompleteOrder(OutStoreCompleteOrderRequest request) {
+            return base.Channel.OutStoreCompleteOrder(request);
+        }
+        
+        public OutStoreGetOrderResponse OutStoreGetOrder(OutStoreGetOrderRequest request) {
+            return base.Channel.OutStoreGetOrder(request);
+        }
+        
+        public OutStoreGetPackageResponse OutStoreGetPackage(OutStoreGetPackageRequest request) {
+            return base.Channel.OutStoreGetPackage(request);
+        }
+        
+        public GetTrackingResponse GetTracking(GetTrackingRequest request) {
+            return base.Channel.GetTracking(request);
+        }
+        
+        public VerifyUserResponse VerifyUser(VerifyUserRequest request) {
+            return base.Channel.VerifyUser(request);
+        }
+        
+        public ExpressAddOrderResponse ExpressAddOrder(ExpressAddOrderRequest request) {
+            return base.Channel.ExpressAddOrder(request);
+        }
+        
+        public ExpressCompleteOrderResponse ExpressCompleteOrder(ExpressCompleteOrderRequest request) {
+            return base.Channel.ExpressCompleteOrder(request);
+        }
+        
+        public ExpressAddPackageResponse ExpressAddPackage(ExpressAddPackageRequest request) {
+            return base.Channel.ExpressAddPackage(request);
+        }
+        
+        public ExpressGetPackageResponse ExpressGetPackage(ExpressGetPackageRequest request) {
+            return base.Channel.ExpressGetPackage(request);
+        }
+        
+        public ExpressSendPackageResponse ExpressSendPackage(ExpressSendPackageRequest request) {
+            return base.Channel.ExpressSendPackage(request);
+        }
+        
+        public ExpressAddEUBPackageResponse ExpressAddEUBPackage(ExpressAddEUBPackageRequest request) {
+            return base.Channel.ExpressAddEUBPackage(request);
+        }
+        
+        public ExpressGetEUBPackageResponse ExpressGetEUBPackage(ExpressGetEUBPackageRequest request) {
+            return base.Channel.ExpressGetEUBPackage(request);
+        }
+        
+        public ExpressGetEUBPackageStatusResponse ExpressGetEUBPackageStatus(ExpressGetEUBPackageStatusRequest request) {
+            return base.Channel.ExpressGetEUBPackageStatus(request);
+        }
     }
 }
 #pragma warning restore 1591
