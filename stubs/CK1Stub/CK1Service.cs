@@ -71,14 +71,18 @@ namespace CK1Stub {
             return orderNo;
         }
 
+        string InitialOrder(Dictionary<string, Order> orders, string orderNo, out Order order) =>
+            !orders.TryGetValue(orderNo ?? "", out order) ? "Unknown order " + orderNo
+            : order.State.ToString() != "Initial" ? "Order " + orderNo + " is " + order.State + ", not Initial" : null;
+
         string Complete(Dictionary<string, Order> orders, string orderNo, EnumActionType action, Enum submitted, Func<Order, string> submit) {
-            if (orderNo == null || !orders.TryGetValue(orderNo, out var order)) return "Unknown order " + orderNo;
-            if (order.State.ToString() != "Initial") return "Order " + orderNo + " is " + order.State + ", not Initial";
+            var error = InitialOrder(orders, orderNo, out var order);
+            if (error != null) return error;
             if (action == EnumActionType.Cancel) {
                 orders.Remove(orderNo);
                 return null;
             }
-            var error = submit(order);
+            error = submit(order);
             if (error == null) order.State = submitted;
             return error;
         }
@@ -145,7 +149,7 @@ namespace CK1Stub {
             }));
 
         public InStoreGetOrderResponse InStoreGetOrder(InStoreGetOrderRequest request) => Call(request, (InStoreGetOrderResponse response) => {
-            if (request.OrderNo == null || !inOrders.TryGetValue(request.OrderNo, out var order)) return "Unknown order " + request.OrderNo;
+            if (!inOrders.TryGetValue(request.OrderNo ?? "", out var order)) return "Unknown order " + request.OrderNo;
             response.Warehouse = order.Warehouse;
             response.ShippingMethod = order.ShippingMethod;
             response.State = (OrderInState)order.State;
@@ -163,7 +167,7 @@ namespace CK1Stub {
             Complete(outOrders, request.OrderNo, request.ActionType, OrderOutState.Shipped, order => Take(order, new[] { order.Warehouse })));
 
         public OutStoreGetOrderResponse OutStoreGetOrder(OutStoreGetOrderRequest request) => Call(request, (OutStoreGetOrderResponse response) => {
-            if (request.OrderNo == null || !outOrders.TryGetValue(request.OrderNo, out var order)) return "Unknown order " + request.OrderNo;
+            if (!outOrders.TryGetValue(request.OrderNo ?? "", out var order)) return "Unknown order " + request.OrderNo;
             response.Warehouse = order.Warehouse;
             response.State = (OrderOutState)order.State;
             response.Packages = order.Packages.ToArray();
@@ -188,7 +192,7 @@ namespace CK1Stub {
             Complete(m2cOrders, request.OrderNo, request.ActionType, OrderOutState.Shipped, order => Take(order, Enum.GetValues<EnumWarehouse>())));
 
         public M2CGetOrderResponse M2CGetOrder(M2CGetOrderRequest request) => Call(request, (M2CGetOrderResponse response) => {
-            if (request.OrderNo == null || !m2cOrders.TryGetValue(request.OrderNo, out var order)) return "Unknown order " + request.OrderNo;
+            if (!m2cOrders.TryGetValue(request.OrderNo ?? "", out var order)) return "Unknown order " + request.OrderNo;
             response.State = (OrderOutState)order.State;
             response.Packages = order.Packages.ToArray();
             return null;
@@ -223,9 +227,7 @@ namespace CK1Stub {
         });
 
         public ExpressAddPackageResponse ExpressAddPackage(ExpressAddPackageRequest request) => Call(request, (ExpressAddPackageResponse response) => {
-            if (request.OrderNo == null || !expressOrders.TryGetValue(request.OrderNo, out var order)) return "Unknown order " + request.OrderNo;
-            if (order.State.ToString() != "Initial") return "Order " + request.OrderNo + " is " + order.State + ", not Initial";
-            var error = CheckPackages(new[] { request.Package }, false);
+            var error = InitialOrder(expressOrders, request.OrderNo, out var order) ?? CheckPackages(new[] { request.Package }, false);
             if (error != null) return error;
             response.PackageId = request.Package.PackageId = request.OrderNo + "-" + (order.Packages.Count + 1);
             order.Packages.Add(request.Package);
